@@ -1,0 +1,44 @@
+namespace MMO.Common.Operations
+{
+    /// <summary>
+    /// Client request for the XP leaderboard around the caller.
+    /// </summary>
+    public class Cl2Rc_GetTopInfo : BaseOperation
+    {
+        public override EType OpType { get { return EType.Cl2Rc_GetTopInfo; } }
+
+        public class Request : OperationData
+        {
+        }
+
+        public class Response : OperationData
+        {
+            public bool m_success;
+            /// <summary>
+            /// The five top names pair by index with m_topXp1 to m_topXp5.
+            /// </summary>
+            public string m_topName1;
+            public string m_topName2;
+            public string m_topName3;
+            public string m_topName4;
+            public string m_topName5;
+            /// <summary>
+            /// Neighbours of the caller in the ranking, one place above and one below.
+            /// </summary>
+            public string m_myPlusOneName;
+            public string m_myMinusOneName;
+            public int m_topXp1;
+            public int m_topXp2;
+            public int m_topXp3;
+            public int m_topXp4;
+            public int m_topXp5;
+            public int m_myPlusOneXp;
+            public int m_myMinusOneXp;
+            /// <summary>
+            /// Caller's own rank, sent together with m_myXp.
+            /// </summary>
+            public int m_myPos;
+            public int m_myXp;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace MMO.Common.Operations
+{
+    /// <summary>
+    /// Jump request; carries no data in either direction.
+    /// </summary>
+    public class Cl2Sv_Jump : BaseOperation
+    {
+        public override EType OpType { get { return EType.Cl2Sv_Jump; } }
+
+        public class Request : OperationData
+        {
+        }
+
+        public class Response : OperationData
+        {
+        }
+    }
+}

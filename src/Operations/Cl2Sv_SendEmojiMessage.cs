@@ -1,0 +1,19 @@
+namespace MMO.Common.Operations
+{
+    /// <summary>
+    /// Sends an emoji string to the match.
+    /// </summary>
+    public class Cl2Sv_SendEmojiMessage : BaseOperation
+    {
+        public override EType OpType { get { return EType.Cl2Sv_SendEmojiMessage; } }
+
+        public class Request : OperationData
+        {
+            public string m_emoji;
+        }
+
+        public class Response : OperationData
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace MMO.Common.Operations
+{
+    /// <summary>
+    /// Reports an explosion, with the shooter, bullet and target item ids.
+    /// </summary>
+    public class CreateExplosion : BaseOperation
+    {
+        public override EType OpType { get { return EType.CreateExplosion; } }
+
+        public class Request : OperationData
+        {
+            public int m_itemId;
+            public int m_bulletItemId;
+            public int m_targetItemId;
+            /// <summary>
+            /// Weapon database id, which differs from the in-world item ids.
+            /// </summary>
+            public int m_weaponDbId;
+            public float m_fPosX;
+            public float m_fPosY;
+            public float m_fPosZ;
+        }
+
+        public class Response : OperationData
+        {
+        }
+    }
+}

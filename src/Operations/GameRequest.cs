@@ -1,0 +1,19 @@
+namespace MMO.Common.Operations
+{
+	/// <summary>
+	/// Asks for a game with the chosen vehicle.
+	/// </summary>
+	public class GameRequest : BaseOperation
+    {
+		public override EType OpType { get { return EType.GameRequest; } }
+
+		public class Request : OperationData
+		{
+			public int m_iVehicleId;
+		}
+
+		public class Response : OperationData
+        {
+		}
+	}
+}

@@ -1,0 +1,19 @@
+namespace MMO.Common.Operations
+{
+    /// <summary>
+    /// Game server reports the end of a match.
+    /// </summary>
+    public class Sv2Rc_GameEnd : BaseOperation
+    {
+        public override EType OpType { get { return EType.Sv2Rc_GameEnd; } }
+
+        public class Request : OperationData
+        {
+            public string m_gameToken;
+        }
+
+        public class Response : OperationData
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace MMO.Common.Operations
+{
+    /// <summary>
+    /// Picks up an item into a weapon slot.
+    /// </summary>
+    public class TryPickUp : BaseOperation
+    {
+        public override EType OpType { get { return EType.TryPickUp; } }
+        
+		public class Request : OperationData
+		{
+            public int m_itemId;
+            public byte m_itemType;
+            public int m_weaponItemId;
+            public ushort m_weaponSlotId;
+        }
+
+		public class Response : OperationData
+		{
+            public bool m_bSuccess;
+		}
+    }
+}
