@@ -18,9 +18,9 @@ namespace MMO.Common.NetData
             set { m_data = (T)value; }
         }
 
-        public EventHandler(Action<T> hl)
+        public EventHandler(Action<T> handler)
         {
-            m_handler = hl;
+            m_handler = handler;
         }
 
         /// <summary>
